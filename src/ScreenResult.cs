@@ -1,0 +1,7 @@
+namespace ConfigWizard
+{
+    /// <summary>
+    /// Navigation outcome of a wizard screen.
+    /// </summary>
+    enum ScreenResult { Cancel, Next, Back, Last }
+}
