@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace ConfigWizard.Clocks
 {
-    public class Differential : Base_Screens.ControlsForm
+    public partial class Differential : Base_Screens.ControlsForm
     {
         public const string WIZARD_CONF_SECTION = "DifferentialClocks";
 

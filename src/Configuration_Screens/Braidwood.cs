@@ -231,6 +231,8 @@ namespace ConfigWizard.Configuration_Screens
                                                     BraidwoodEnable.Checked.ToString());
             }
 
+            context.SetXMLConfigurationProperty(BraidwoodEnableXPath, BraidwoodEnable.Checked.ToString());
+            context.SetXMLConfigurationProperty(BraidwoodSoftstrapsXPath, String.Format("0x{0:X8}", pchstrap_147_155_0_04_08));
             SetWizardProperty("SSD_NVMHCI_Support", strSsdNvmhciSupport); 
         }
 
@@ -250,7 +252,7 @@ namespace ConfigWizard.Configuration_Screens
         /// </summary>
         public override bool SKUSkip()
         {
-            if ((context.SKU == WizardContext.SKUType.CORESABLE_mSUPER) || (context.SKU_TYPE == WizardContext.SkuType.HM55))
+            if ((context.SKU == WizardContext.SKUs.Ignition) || (context.SKU_TYPE == WizardContext.SkuType.HM55))
             {
                 context.SetTXTConfigParam("Braidwood Technology Permanently Disabled?", "Yes");
                 SetWizardProperty("SSD_NVMHCI_Support", "NONE");

@@ -176,7 +176,7 @@ namespace ConfigWizard.Configuration_Screens {
 		}
 
 		private void AddVsccEntry(string EntryXmlstring, bool silence) {
-			VSCCEntry editTableEntry = new VSCCEntry(context, EntryXmlstring);
+			Special_Screens.VSCCEntry editTableEntry = new Special_Screens.VSCCEntry(context, EntryXmlstring);
 			// When silence is true the editor is never shown, so saved entries load without
 			// prompting the user.
 			if (silence || editTableEntry.ShowWizard()) {
