@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using ConfigWizard.Base_Screens;
+using ConfigWizard.Clocks;
 using ConfigWizard.Configuration_Screens;
 using ConfigWizard.Setup_Screens;
 using ConfigWizard.Special_Screens;
@@ -15,7 +16,10 @@ namespace ConfigWizard
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Run(CreateScreens(CreateContext()));
+            ControlsForm[] screens = CreateScreens(CreateContext());
+            Run(screens);
+            foreach (ControlsForm screen in screens)
+                screen.Dispose();
         }
 
         /// <summary>
@@ -40,7 +44,8 @@ namespace ConfigWizard
                 new FlashParam(context),
                 new ImageParts(context),
                 new VSCCTable(context),
-                new Braidwood(context)
+                new Braidwood(context),
+                new ClockConfiguration(context)
             };
             ControlsForm[] screens = new ControlsForm[steps.Length + 1];
             for (int i = 0; i < steps.Length; i++)

@@ -73,6 +73,7 @@ namespace ConfigWizard.Clocks
             forms = new List<Form>();
             forms.Add(new SingleEnded(this, context));
             forms.Add(new Differential(this, context));
+            forms.Add(new Miscellaneous(this, context));
 
             // These defaults are set before ShowWizard takes its first snapshot, so they count as
             // the baseline and not as a customization.
