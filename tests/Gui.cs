@@ -37,7 +37,8 @@ namespace ConfigWizard.Tests
 
         /// <summary>
         /// Each step runs on the next modal form that opens (a dialog or a message box) while the
-        /// code under test runs; a step returns that form's text, or the message of a message box.
+        /// code under test runs; steps must not assert. Returns, for each form, the message of a
+        /// message box or the form's type.
         /// </summary>
         public static List<string> WithDialogs(Action run, params Action<Form>[] steps)
         {
@@ -52,12 +53,16 @@ namespace ConfigWizard.Tests
                 foreach (Form f in Application.OpenForms)
                     if (f.Visible && f.Modal)
                         top = f;
-                if (top == null || top == last || queue.Count == 0)
+                if (top == null || top == last)
                     return;
                 last = top;
                 FieldInfo message = top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                seen.Add(message != null ? (string)message.GetValue(top) : top.Text);
-                queue.Dequeue()(top);
+                seen.Add(message != null ? (string)message.GetValue(top) : top.GetType().Name);
+                // A form that no step expects is closed, so the test fails instead of waiting.
+                if (queue.Count == 0)
+                    top.Close();
+                else
+                    queue.Dequeue()(top);
             };
             timer.Start();
             try
