@@ -79,6 +79,7 @@ namespace ConfigWizard.Base_Screens
             // helpToolTip
             // 
             this.helpToolTip.AutoPopDelay = 30000;
+            this.helpToolTip.ShowAlways = true;
             // 
             // ControlsForm
             // 
