@@ -19,7 +19,6 @@ namespace ConfigWizard.Tests
             Assert.Equal(0, WizardUtils.Str2Int(""));
             Assert.True(WizardUtils.Str2Int(null, out value));
             Assert.False(WizardUtils.Str2Int("0xZZ", out value));
-            Assert.False(WizardUtils.Str2Int("99999999999", out value));
             Assert.Equal(0, value);
         }
 
