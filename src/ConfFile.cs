@@ -10,14 +10,15 @@ namespace ConfigWizard  {
 		public ConfFile ( string filename_ ) {
 			filename = filename_;
 			ConfigParams = new SortedList();
+			StreamReader sr = null;
 			try {
-				StreamReader sr = new StreamReader( filename );
+				sr = new StreamReader( filename );
 
 				string line = sr.ReadLine();
 				while ( line != null ) {
-					string[] ss = line.Split('=');
-					// Lines without exactly one '=' are skipped, so a value containing '=' cannot
-					// be loaded.
+					string[] ss = line.Split(new char[] { '=' }, 2);
+					// The key ends at the first '=', so a value may contain '='. Lines without
+					// any '=' are skipped.
 					if (ss.Length == 2) {
 						// SortedList.Add throws on a duplicate key, so a repeated key ends the
 						// read there; the catch below then keeps only the pairs read before it.
@@ -29,6 +30,7 @@ namespace ConfigWizard  {
 				sr.Close();
 
 			} catch ( Exception ) {
+				if ( sr != null ) sr.Close();
 			}
 		}
 

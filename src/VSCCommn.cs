@@ -28,13 +28,14 @@ namespace ConfigWizard
 
         public bool Load(string filename)
         {
+            FileStream fs = null;
             try
             {
                 // File layout is 64 chars of timestamp, a UInt32 magic value, major and minor
                 // bytes, entry length and entry count as UInt16, then count records of 3 bytes
                 // plus a UInt32. VSCCEntryLength is read but not used for stepping between
                 // entries.
-                FileStream fs = File.OpenRead(filename);
+                fs = File.OpenRead(filename);
                 BinaryReader br = new BinaryReader(fs);
                 timestamp = new string(br.ReadChars(64));
                 if (br.ReadUInt32() != MagicID)
@@ -64,6 +65,7 @@ namespace ConfigWizard
             {
                 // Any read or format failure leaves entries null, so Valid reports false and
                 // FindMatch returns false.
+                if (fs != null) fs.Close();
                 entries = null;
                 return false;
             }

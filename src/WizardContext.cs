@@ -320,13 +320,12 @@ namespace ConfigWizard
         }
 
         /// <summary>
-        /// The .txt name comes from replacing every ".xml" in the path, case-sensitively. It is
-        /// written into the XML's InputFile before saving, so the two files stay paired. If the
-        /// name has no ".xml", both files get the same path and the text file overwrites the XML.
+        /// The .txt name is the XML name with its extension changed to ".txt". It is written into
+        /// the XML's InputFile before saving, so the two files stay paired.
         /// </summary>
         public void SaveFITCConfFile(String filename)
         {
-            String txtFilename = filename.Replace(".xml",".txt");
+            String txtFilename = Path.ChangeExtension(filename, ".txt");
 
             SetXMLConfigurationProperty("/ftoolRoot/Chipset/Configuration/InputFile/@value", txtFilename);
 
@@ -361,9 +360,11 @@ namespace ConfigWizard
                 
             }
 
-            // The output streams are redirected but never read, so a tool that writes more than
-            // the pipe buffer can block before WaitForExit returns.
+            // The redirected output is read and dropped, so a tool that writes more than the pipe
+            // buffer does not block before WaitForExit returns.
             FITC.Start();
+            FITC.BeginOutputReadLine();
+            FITC.BeginErrorReadLine();
             FITC.WaitForExit();
 
             // display successful/failed MessageBox
@@ -375,6 +376,7 @@ namespace ConfigWizard
             {
                 MessageBox.Show("Flash image build failed.", WIZARD_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            FITC.Dispose();
 
             // latest.log must be removed first because File.Move throws when the target already
             // exists.

@@ -81,6 +81,19 @@ namespace ConfigWizard.Tests
         }
 
         [Fact]
+        public void BuildKeepsTheXmlInAFolderWhoseNameHasXmlInIt()
+        {
+            string folder = Path.Combine(Wizard.Temp, Guid.NewGuid().ToString("N") + ".xml");
+            string output;
+            string seen = Build(context => context.SetWizardProperty("SaveBuild", "OutputImagePath", folder), out output,
+                f => f.Close(),
+                f => f.Close());
+
+            Assert.Equal("Flash image build succeeded.|ViewLog", seen);
+            Assert.True(File.Exists(Path.Combine(folder, "img.txt")));
+        }
+
+        [Fact]
         public void VsccommnMatchesAndSuggestsFromTheShippedTable()
         {
             VSCCommn table = new VSCCommn();

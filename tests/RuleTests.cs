@@ -23,13 +23,13 @@ namespace ConfigWizard.Tests
         }
 
         [Fact]
-        public void ConfFileStopsReadingAtADuplicateKeyAndStartsEmptyWithoutAFile()
+        public void ConfFileSplitsAtTheFirstEqualsStopsAtADuplicateKeyAndStartsEmptyWithoutAFile()
         {
             string path = Wizard.File("conf.txt", 0);
             File.WriteAllText(path, "a=1\nb=x=y\nc=2\na=3\nd=4\n");
             ConfFile conf = new ConfFile(path);
             Assert.Equal("1", conf.GetProperty("a"));
-            Assert.Null(conf.GetProperty("b"));
+            Assert.Equal("x=y", conf.GetProperty("b"));
             Assert.Equal("2", conf.GetProperty("c"));
             Assert.Null(conf.GetProperty("d"));
 

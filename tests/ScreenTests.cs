@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 using System.Xml.XPath;
 using ConfigWizard.Base_Screens;
 using ConfigWizard.Configuration_Screens;
@@ -180,6 +181,50 @@ namespace ConfigWizard.Tests
                 Assert.Empty(panel.Controls);
                 Assert.False(Gui.NextEnabled(screen));
             }
+        }
+
+        [Fact]
+        public void VsccTableReloadKeepsTheEntryLimitAndFreesEarlierNames()
+        {
+            WizardContext context = Program.CreateContext();
+            using (VSCCTable screen = new VSCCTable(context))
+            {
+                screen.Show();
+                XPathNodeIterator loaded = context.GetWizardMultiProperty("VSCCTable", "MeVsccTable");
+                loaded.MoveNext();
+                XmlDocument row = new XmlDocument();
+                row.LoadXml(loaded.Current.OuterXml.Replace("W25Q64", "Reloaded"));
+                context.ClearWizardMultiProperty("VSCCTable", "MeVsccTable");
+                for (int i = 0; i < 30; i++)
+                    context.AddWizardMultiProperty("VSCCTable", "MeVsccTable", row.DocumentElement.CreateNavigator());
+                Reload(context, screen);
+                Assert.Equal(30, Gui.Find<FlowLayoutPanel>(screen, "VSCCTablePanel").Controls.Count);
+                Assert.False(Gui.Find<Button>(screen, "add_vscc_entry_btn").Enabled);
+
+                context.ClearWizardMultiProperty("VSCCTable", "MeVsccTable");
+                Reload(context, screen);
+                bool ok = false;
+                Gui.WithDialogs(() => Gui.Click(screen, "add_vscc_entry_btn"), dialog =>
+                {
+                    Gui.Find<TextBox>(dialog, "EntryName").Text = "Reloaded";
+                    Gui.Find<TextBox>(dialog, "VendorID").Text = "EF";
+                    Gui.Find<TextBox>(dialog, "DeviceID0").Text = "40";
+                    Gui.Find<TextBox>(dialog, "DeviceID1").Text = "17";
+                    Gui.Find<TextBox>(dialog, "MEVSCC").Text = "20052005";
+                    ok = Gui.NextEnabled(dialog);
+                    Gui.Click(dialog, "exit_btn");
+                });
+                Assert.True(ok);
+            }
+        }
+
+        static void Reload(WizardContext context, Form screen)
+        {
+            string saved = Path.Combine(Wizard.Temp, "reload.conf");
+            context.SaveWizardConf(saved);
+            context.LoadWizardConf(saved);
+            screen.Hide();
+            screen.Show();
         }
 
         [Fact]

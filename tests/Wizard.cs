@@ -17,7 +17,7 @@ namespace ConfigWizard.Tests
 
         public static string File(string name, int size)
         {
-            // A folder of its own: the wizard keeps the image files it measured open.
+            // A folder of its own, so that no two tests share a file.
             string folder = Path.Combine(Temp, Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             string path = Path.Combine(folder, name);

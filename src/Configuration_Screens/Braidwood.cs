@@ -138,6 +138,8 @@ namespace ConfigWizard.Configuration_Screens
             // bool.Parse throws unless the stored value reads "True" or "False". The checkbox is
             // set before the radio buttons because its CheckedChanged handler resets them.
             BraidwoodEnable.Checked = bool.Parse(GetWizardProperty("BraidwoodEnable"));
+            // The handler does not run when the stored value matches the box, so set this here.
+            groupBox1.Enabled = BraidwoodEnable.Checked;
 
             // Any other value, including "NONE" and "", leaves the radio buttons as the checkbox
             // handler set them.

@@ -231,7 +231,7 @@ namespace ConfigWizard.Configuration_Screens
 			{
 				// A missing or unreadable file leaves the size at 0, which raises the "No image
 				// file loaded" error.
-				size = dialog.OpenFile().Length;
+				using (Stream stream = dialog.OpenFile()) size = stream.Length;
 			}
 			catch (Exception) 
 			{
@@ -268,7 +268,7 @@ namespace ConfigWizard.Configuration_Screens
 				{
 					box.Text = dialog.FileName;
 				}
-				size = dialog.OpenFile().Length;
+				using (Stream stream = dialog.OpenFile()) size = stream.Length;
 			}
 			RecalcSizes();
 		}

@@ -103,12 +103,19 @@ namespace ConfigWizard.Configuration_Screens {
             if (!WizardConfigurationReload())
                 return;
 
-            // Cleared first so that reloading does not duplicate entries.
+            // Cleared first so that reloading does not duplicate entries; the names of the
+            // cleared entries are free again.
+			foreach (VSCCTableEntry vscc_entry in VSCCTablePanel.Controls)
+				Special_Screens.VSCCEntry.RemoveFromEntryNamesList(vscc_entry.Value.DocumentElement.GetAttribute("name"));
             VSCCTablePanel.Controls.Clear();
 			XPathNodeIterator xi = context.GetWizardMultiProperty(WIZARD_CONF_SECTION, "MeVsccTable");
 			while (xi.MoveNext()) {
 				AddVsccEntry (xi.Current.OuterXml, true);
 			}
+			// A reloaded table gets the same limits as one edited on screen.
+			add_vscc_entry_btn.Enabled = VSCCTablePanel.Controls.Count < MAXIMUM_VSCC_ENTRIES;
+			NextEnable(VSCCTablePanel.Controls.Count != 0);
+			errorProvider1.SetError(add_vscc_entry_btn, VSCCTablePanel.Controls.Count != 0 ? "" : "The VSCC Table does not contain any device entries.\r\nPlease add any supported devices to the table and rebuild.");
 		}
 	
 		protected override String GetTitle() {

@@ -282,6 +282,7 @@ namespace ConfigWizard.Special_Screens
 		private void ViewLog_Click(object sender, EventArgs e) {
 			ViewLog vwLog = new ViewLog();
 			vwLog.ShowDialog();
+			vwLog.Dispose();
 		}
 
 		public override void ScreenInit() {
