@@ -96,7 +96,7 @@ namespace ConfigWizard.Clocks
 			this.DOT96.TabIndex = 1;
 			this.DOT96.Text = "DOT96";
 			this.DOT96.UseVisualStyleBackColor = true;
-			this.DOT96.CheckedChanged += new System.EventHandler(checkBox2_CheckedChanged);
+			this.DOT96.CheckedChanged += new System.EventHandler(DOT96_CheckedChanged);
 			// 
 			// BCLKIN
 			// 
@@ -109,7 +109,7 @@ namespace ConfigWizard.Clocks
 			this.BCLKIN.TabIndex = 0;
 			this.BCLKIN.Text = "BCLKIN";
 			this.BCLKIN.UseVisualStyleBackColor = true;
-			this.BCLKIN.CheckedChanged += new System.EventHandler(checkBox1_CheckedChanged);
+			this.BCLKIN.CheckedChanged += new System.EventHandler(BCLKIN_CheckedChanged);
 			// 
 			// groupBox2
 			// 
@@ -132,7 +132,7 @@ namespace ConfigWizard.Clocks
 			this.SSCEnable.TabIndex = 0;
 			this.SSCEnable.Text = "Allow Integrated Graphics display driver to dynamically power manage\r\nSSC-enabled display clock";
 			this.SSCEnable.UseVisualStyleBackColor = true;
-			this.SSCEnable.CheckedChanged += new System.EventHandler(SCCEnable_CheckedChanged);
+			this.SSCEnable.CheckedChanged += new System.EventHandler(SSCEnable_CheckedChanged);
 			// 
 			// groupBox10
 			// 
@@ -235,13 +235,13 @@ namespace ConfigWizard.Clocks
 			// A ticked box means the buffer is enabled, which the record stores as 0 in a "...Dis"
 			// parameter. Any other stored value shows as unticked. Changing Checked here raises
 			// CheckedChanged, so the handlers write the value back in its normal form.
-			BCLKIN.Checked = record.GetParam ("BCLKInClkBufDis") == InputBufferEnable ? true : false;
-			DOT96.Checked = record.GetParam ("CKIN96InBufDis") == InputBufferEnable ? true : false;
+			BCLKIN.Checked = record.GetParam ("BCLKInClkBufDis") == InputBufferEnable;
+			DOT96.Checked = record.GetParam ("CKIN96InBufDis") == InputBufferEnable;
 			// Ticked only when the stored value is exactly 0x13. Any other value, not just 0,
 			// shows as unticked.
-			SSCEnable.Checked = record.GetParam ("SSCEnabled") == SSCEnabledValue ? true : false;
+			SSCEnable.Checked = record.GetParam ("SSCEnabled") == SSCEnabledValue;
 
-			// Set HelpSS help topics
+			// Set help topics
 			SetHelp(BCLKIN,"BCLKIN");
 			SetHelp(DOT96,"DOT96");
 			SetHelp(SSCEnable,"SSCEnabled");
@@ -253,21 +253,13 @@ namespace ConfigWizard.Clocks
 		// Display the PM1 and IBEN register values
 		private void ShowRegisters() {
 			// Formatted as unpadded hex, e.g. 31 shows as "0x1F".
-			int addrVal = record.PM1;
+			PM1reg.Text = "0x" + record.PM1.ToString("X");
 
-			String tmpString = "0x" + addrVal.ToString("X");
-			
-			PM1reg.Text = tmpString;
-
-			addrVal = record.IBEN;
-
-			tmpString = "0x" + addrVal.ToString("X");
-			
-			IBENreg.Text = tmpString;
+			IBENreg.Text = "0x" + record.IBEN.ToString("X");
 		}
 		#endregion
 
-		private void checkBox1_CheckedChanged(object sender, EventArgs e)
+		private void BCLKIN_CheckedChanged(object sender, EventArgs e)
 		{
 			// Unticked writes the disable value 1 and ticked writes 0. ShowRegisters then reads
 			// PM1 and IBEN back from the record.
@@ -275,13 +267,13 @@ namespace ConfigWizard.Clocks
 			ShowRegisters();
 		}
 
-		private void checkBox2_CheckedChanged(object sender, EventArgs e)
+		private void DOT96_CheckedChanged(object sender, EventArgs e)
 		{
 			record.SetParam("CKIN96InBufDis", ((CheckBox) sender).Checked ? InputBufferEnable : CKIN96InBufDis);	
 			ShowRegisters();
 		}
 
-		private void SCCEnable_CheckedChanged(object sender, EventArgs e)
+		private void SSCEnable_CheckedChanged(object sender, EventArgs e)
 		{
 			record.SetParam("SSCEnabled", ((CheckBox) sender).Checked ? SSCEnabledValue : SSCDisabledValue);
 			ShowRegisters();	
