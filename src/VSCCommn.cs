@@ -74,32 +74,31 @@ namespace ConfigWizard
 
         public bool FindMatch_Main(byte VendorID, byte DeviceID0, byte DeviceID1, String VSCCRegister,out uint suggestedVSCC)
         {
-            int VSCCRegister_Low = 0;
             int VSCCRegister_High = 0;
+            int VSCCRegister_Low = 0;
 
-            uint suggestedLowerByte = 0;
-            uint suggestedHigherBytes = 0;
+            uint suggestedHighWord = 0;
+            uint suggestedLowWord = 0;
 
             bool retValue = true;
 
             // The padded string is expected as "0x" plus 8 hex digits. Characters 2..5 are the
-            // high word and 6..9 the low word, so "0x12345678" gives Low=0x1234 and High=0x5678.
+            // high word and 6..9 the low word, so "0x12345678" gives High=0x1234 and Low=0x5678.
             // Non-hex text throws FormatException.
             VSCCRegister = WizardUtils.StrZeroPadding(VSCCRegister, 10);
 
-            VSCCRegister_Low = int.Parse(VSCCRegister.Substring(2, 4), System.Globalization.NumberStyles.HexNumber);
-            VSCCRegister_High = int.Parse(VSCCRegister.Substring(6, 4), System.Globalization.NumberStyles.HexNumber);
+            VSCCRegister_High = int.Parse(VSCCRegister.Substring(2, 4), System.Globalization.NumberStyles.HexNumber);
+            VSCCRegister_Low = int.Parse(VSCCRegister.Substring(6, 4), System.Globalization.NumberStyles.HexNumber);
 
-            suggestedVSCC = (uint)0;
+            suggestedVSCC = 0;
 
-            retValue &= FindMatch(VendorID, DeviceID0, DeviceID1, (uint)VSCCRegister_Low, out suggestedLowerByte);
-            retValue &= FindMatch(VendorID, DeviceID0, DeviceID1, (uint)VSCCRegister_High, out suggestedHigherBytes);
+            retValue &= FindMatch(VendorID, DeviceID0, DeviceID1, (uint)VSCCRegister_High, out suggestedHighWord);
+            retValue &= FindMatch(VendorID, DeviceID0, DeviceID1, (uint)VSCCRegister_Low, out suggestedLowWord);
 
             if (!retValue)
             {
-                // The suggestion is built only when either half fails to match. The first call's
-                // result goes back into the upper 16 bits.
-                suggestedVSCC = (suggestedLowerByte << 16) | (suggestedHigherBytes);
+                // The suggestion is built only when either half fails to match.
+                suggestedVSCC = (suggestedHighWord << 16) | (suggestedLowWord);
             }
 
             return retValue;
