@@ -171,13 +171,13 @@ namespace ConfigWizard.Configuration_Screens
                 context.SetTXTConfigParam("Braidwood Technology Permanently Disabled?", "Yes");
             }
 
-            UInt32 pchstrap_147_155_0_04_08 =    0;
+            UInt32 braidwoodSoftstraps = 0;
             String strSsdNvmhciSupport = "";
 
             if (BraidwoodEnable.Checked)
             {
-                pchstrap_147_155_0_04_08 |= Convert.ToUInt32("0x00000100", 16);
-                pchstrap_147_155_0_04_08 |= Convert.ToUInt32("0x00004000", 16);
+                braidwoodSoftstraps |= 0x00000100;
+                braidwoodSoftstraps |= 0x00004000;
                 
                 // If the feature is enabled but no button is checked, no branch runs. Neither XML
                 // field is written, and an empty string is stored as SSD_NVMHCI_Support.
@@ -191,8 +191,8 @@ namespace ConfigWizard.Configuration_Screens
                     
                     strSsdNvmhciSupport = "Both";
 
-                    pchstrap_147_155_0_04_08 |= Convert.ToUInt32("0x00010000", 16);
-                    pchstrap_147_155_0_04_08 |= Convert.ToUInt32("0x00020000", 16);
+                    braidwoodSoftstraps |= 0x00010000;
+                    braidwoodSoftstraps |= 0x00020000;
 
                     
                 }
@@ -206,7 +206,7 @@ namespace ConfigWizard.Configuration_Screens
 
                     strSsdNvmhciSupport = "SSD";
 
-                    pchstrap_147_155_0_04_08 |= Convert.ToUInt32("0x00010000", 16);
+                    braidwoodSoftstraps |= 0x00010000;
                 }
                 else if (onlyNVMHCI.Checked)
                 {
@@ -218,7 +218,7 @@ namespace ConfigWizard.Configuration_Screens
 
                     strSsdNvmhciSupport = "NVMHCI";
 
-                    pchstrap_147_155_0_04_08 |= Convert.ToUInt32("0x00020000", 16);
+                    braidwoodSoftstraps |= 0x00020000;
                 }
             }
             else
@@ -234,7 +234,7 @@ namespace ConfigWizard.Configuration_Screens
             }
 
             context.SetXMLConfigurationProperty(BraidwoodEnableXPath, BraidwoodEnable.Checked.ToString());
-            context.SetXMLConfigurationProperty(BraidwoodSoftstrapsXPath, String.Format("0x{0:X8}", pchstrap_147_155_0_04_08));
+            context.SetXMLConfigurationProperty(BraidwoodSoftstrapsXPath, String.Format("0x{0:X8}", braidwoodSoftstraps));
             SetWizardProperty("SSD_NVMHCI_Support", strSsdNvmhciSupport); 
         }
 
