@@ -66,7 +66,7 @@ namespace ConfigWizard  {
 			StreamWriter sw = new StreamWriter ( filename );
 			IDictionaryEnumerator enumerator = ConfigParams.GetEnumerator();
 			while ( enumerator.MoveNext() ) {
-				sw.WriteLine ( (string)enumerator.Key + "=" + (string)enumerator.Value );
+				sw.WriteLine ( enumerator.Key + "=" + enumerator.Value );
 			}
 			sw.Close();
 		}

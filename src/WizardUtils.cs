@@ -65,14 +65,14 @@ namespace ConfigWizard
          return valid;
       }
 
-      public static void SetError(Control control, ErrorProvider errorProvider, bool valid, string errorMessage, bool throwExeption)
+      public static void SetError(Control control, ErrorProvider errorProvider, bool valid, string errorMessage, bool throwException)
       {
          if (valid)
             errorProvider.SetError(control, "");
          else
          {
             errorProvider.SetError(control, errorMessage);
-            if (throwExeption)
+            if (throwException)
                throw new Exception(errorMessage);
          }
       }

@@ -285,8 +285,7 @@ namespace ConfigWizard.Clocks
             get
             {
                  // Passed through unshifted. The constructor default gives 0x13.
-                 int op = GetParam("SSCEnabled");
-                 return op;
+                 return GetParam("SSCEnabled");
             }
         }
 

@@ -103,11 +103,11 @@ namespace ConfigWizard.Configuration_Screens
 
 		protected void NextEnable(bool enable)
 		{
-			String skuful = (new DirectoryInfo(context.WizardConfFilename)).FullName;
-			String skulite = (new DirectoryInfo(WizardPaths.WizardDefaultConfigurationFile)).FullName;
+			String currentConfFile = (new DirectoryInfo(context.WizardConfFilename)).FullName;
+			String defaultConfFile = (new DirectoryInfo(WizardPaths.WizardDefaultConfigurationFile)).FullName;
 			// The build shortcut is offered only when the wizard configuration is not the default
 			// file. The two are compared by full path.
-			goto_build_btn.Enabled = enable && !skuful.Equals(skulite);
+			goto_build_btn.Enabled = enable && !currentConfFile.Equals(defaultConfFile);
 			base.NextEnable(enable);
 		}
 

@@ -18,7 +18,7 @@ namespace ConfigWizard.Special_Screens
         /// reported by ShowWizard through Valid.
         /// </summary>
         private static VSCCommn vsccommn = null;
-        private const string DeafultEntryXMLstring =        
+        private const string DefaultEntryXMLstring =        
         "<MeVsccDevice name=\"\">\r\n" +
         "\t   <VendorId value=\"0x00\" edit=\"true\" visible=\"true\" name=\"Vendor ID\" help_text=\"The vendor specific byte of the JEDEC ID.\"/>\r\n" +
         "\t   <DeviceId0 value=\"0x00\" edit=\"true\" visible=\"true\" name=\"Device ID 0\" help_text=\"The first device specific byte of the JEDEC ID.\"/>\r\n" +
@@ -72,7 +72,7 @@ namespace ConfigWizard.Special_Screens
             if (EntryXMLstring == null)
             {
                 EntryXML = new XmlDocument();
-                EntryXML.LoadXml(DeafultEntryXMLstring);
+                EntryXML.LoadXml(DefaultEntryXMLstring);
             }
             else
             {
