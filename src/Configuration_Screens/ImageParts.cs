@@ -20,10 +20,10 @@ namespace ConfigWizard.Configuration_Screens
 		const string LANEnable = "/ftoolRoot/Chipset/Region3/Enabled/@value";
 		const string ME_BinaryInputFile = "/ftoolRoot/Chipset/Region2/InputFile/@value";
 		const string GbE_BinaryInputFile = "/ftoolRoot/Chipset/Region3/InputFile/@value";
-		const string BIOS_EBinaryInputFile = "/ftoolRoot/Chipset/Region1/InputFile/@value";
+		const string BIOS_BinaryInputFile = "/ftoolRoot/Chipset/Region1/InputFile/@value";
 		const string GbE_RegionSize = "/ftoolRoot/Chipset/Region3/RegionLength/@value";
 		const string ME_RegionSize = "/ftoolRoot/Chipset/Region2/RegionLength/@value";
-		const string BIOS_ERegionSize = "/ftoolRoot/Chipset/Region1/RegionLength/@value";
+		const string BIOS_RegionSize = "/ftoolRoot/Chipset/Region1/RegionLength/@value";
 
 		long[] imageSizes;
 
@@ -189,7 +189,7 @@ namespace ConfigWizard.Configuration_Screens
 
 			// Each choice goes both to the configuration XML and to the wizard properties. The
 			// region sizes are saved as the raw text typed.
-			context.SetXMLConfigurationProperty(BIOS_EBinaryInputFile, imageBIOS.Text);
+			context.SetXMLConfigurationProperty(BIOS_BinaryInputFile, imageBIOS.Text);
    			SetWizardProperty("imageBIOS", imageBIOS.Text);
 
 			context.SetXMLConfigurationProperty(ME_BinaryInputFile, imageMEFW.Text);
@@ -198,7 +198,7 @@ namespace ConfigWizard.Configuration_Screens
 			context.SetXMLConfigurationProperty(GbE_BinaryInputFile, imageLAN.Text);
 			SetWizardProperty("imageLAN", imageLAN.Text);
 
-			context.SetXMLConfigurationProperty(BIOS_ERegionSize, BIOSregionSize.Text);
+			context.SetXMLConfigurationProperty(BIOS_RegionSize, BIOSregionSize.Text);
 			SetWizardProperty("regionSizeBIOS", BIOSregionSize.Text);
 
 			context.SetXMLConfigurationProperty(ME_RegionSize, MEregionSize.Text);
